@@ -78,9 +78,8 @@ namespace ZenmeNex.UpvsConnector.Processors
                     if (!string.IsNullOrEmpty(identityUrl))
                         senderId = this.GetIdentityId(identityUrl);
 
-                    // ReferenceID is parsed whenever MessageInfo exists, so an empty or non-GUID
-                    // value throws and aborts the whole loop.
-                    if (skTalk.Header.MessageInfo != null)
+                    // A message without a ReferenceID (the first of a conversation) keeps it null.
+                    if (!string.IsNullOrEmpty(skTalk.Header.MessageInfo?.ReferenceID))
                         referenceId = Guid.Parse(skTalk.Header.MessageInfo.ReferenceID);
                 }
 
