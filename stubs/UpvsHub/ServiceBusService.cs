@@ -1,7 +1,6 @@
 // Stand-in for the hub's service bus (IServiceBus.CallService): the locator's requests, answered
 // from the service catalogue of hub.xml. Any other request is refused with a fault.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using ZenmeNex.UpvsConnector.USR;
@@ -24,40 +23,9 @@ namespace UpvsHub
                 case ServiceLocalizedRequest request:
                     return FindService(request);
                 case ServiceInstanceExternalLocalizedRequest request:
-                    return new ServiceInstanceExternalLocalizedResponse
-                    {
-                        service_instances = FindInstances(request.agenda_extcode, request.institution_categ_extcode, request.institution_extId, request.institution_name,
-                            request.life_sit_extcode, request.locality_extcode, request.service_categ_ext, request.service_name, request.service_type_extcode, request.languageCode)
-                            .Select(found => new ServiceInstanceLocalizedResponse
-                            {
-                                idServiceInstance = (int)found.Instance.Attribute("id"),
-                                description = found.Name,
-                                formId = (string)found.Instance.Attribute("formId"),
-                                recipientId = (string)found.Instance.Attribute("institution"),
-                                messageClass = (string)found.Instance.Attribute("messageClass"),
-                                messageType = (string)found.Instance.Attribute("messageType"),
-                                messageSubject = (string)found.Instance.Attribute("messageSubject"),
-                                serviceCategory = (string)found.Service.Attribute("category"),
-                                serviceUrl = (string)found.Service.Elements("document").FirstOrDefault(d => (string)d.Attribute("lang") == request.languageCode)?.Attribute("url"),
-                            }).ToArray()
-                    };
+                    return new ServiceInstanceExternalLocalizedResponse { service_instances = FindInstances<ServiceInstanceLocalizedResponse>(request, request.languageCode) };
                 case ServiceInstanceExternalRequest request:
-                    return new ServiceInstanceExternalResponse
-                    {
-                        service_instances = FindInstances(request.agenda_extcode, request.institution_categ_extcode, request.institution_extId, request.institution_name,
-                            request.life_sit_extcode, request.locality_extcode, request.service_categ_ext, request.service_name, request.service_type_extcode, null)
-                            .Select(found => new ServiceInstanceResponse
-                            {
-                                idServiceInstance = (int)found.Instance.Attribute("id"),
-                                description = found.Name,
-                                formId = (string)found.Instance.Attribute("formId"),
-                                recipientId = (string)found.Instance.Attribute("institution"),
-                                messageClass = (string)found.Instance.Attribute("messageClass"),
-                                messageType = (string)found.Instance.Attribute("messageType"),
-                                messageSubject = (string)found.Instance.Attribute("messageSubject"),
-                                serviceCategory = (string)found.Service.Attribute("category"),
-                            }).ToArray()
-                    };
+                    return new ServiceInstanceExternalResponse { service_instances = FindInstances<ServiceInstanceResponse>(request, null) };
                 default:
                     throw new NotSupportedException($"The service bus stand-in does not serve {serviceClass} with {serviceParameter?.GetType().Name ?? "no parameter"}");
             }
@@ -95,21 +63,37 @@ namespace UpvsHub
         }
 
         /// <summary>
-        /// The instances that match every filter given; with a language, only services named in it.
+        /// The instances that match every filter the request gives (the two instance requests have
+        /// the same filters but no common type); with a language, only services named in it.
         /// </summary>
-        private IEnumerable<(XElement Service, XElement Instance, string Name)> FindInstances(string agenda, string institutionCategory, string institution,
-            string institutionName, string lifeSituation, string locality, string category, string serviceName, string type, string language)
+        private T[] FindInstances<T>(dynamic request, string language) where T : new()
         {
-            return from service in state.Services
-                   let name = language == null ? NameIn(service, "sk") ?? service.Elements("name").First().Value : NameIn(service, language)
-                   where name != null
-                       && Matches(agenda, service.Attribute("agenda")) && Matches(lifeSituation, service.Attribute("lifeSituation"))
-                       && Matches(category, service.Attribute("category")) && Matches(type, service.Attribute("type"))
-                       && (string.IsNullOrEmpty(serviceName) || name.Contains(serviceName, StringComparison.OrdinalIgnoreCase))
-                   from instance in service.Elements("instance")
-                   where Matches(institutionCategory, instance.Attribute("institutionCategory")) && Matches(institution, instance.Attribute("institution"))
-                       && Matches(institutionName, instance.Attribute("institutionName")) && Matches(locality, instance.Attribute("locality"))
-                   select (service, instance, name);
+            var found = from service in state.Services
+                        let name = language == null ? NameIn(service, "sk") ?? service.Elements("name").First().Value : NameIn(service, language)
+                        where name != null
+                            && Matches(request.agenda_extcode, service.Attribute("agenda")) && Matches(request.life_sit_extcode, service.Attribute("lifeSituation"))
+                            && Matches(request.service_categ_ext, service.Attribute("category")) && Matches(request.service_type_extcode, service.Attribute("type"))
+                            && (string.IsNullOrEmpty(request.service_name) || name.Contains((string)request.service_name, StringComparison.OrdinalIgnoreCase))
+                        from instance in service.Elements("instance")
+                        where Matches(request.institution_categ_extcode, instance.Attribute("institutionCategory")) && Matches(request.institution_extId, instance.Attribute("institution"))
+                            && Matches(request.institution_name, instance.Attribute("institutionName")) && Matches(request.locality_extcode, instance.Attribute("locality"))
+                        select (service, instance, name);
+
+            return found.Select(f =>
+            {
+                dynamic response = new T();
+                response.idServiceInstance = (int)f.instance.Attribute("id");
+                response.description = f.name;
+                response.formId = (string)f.instance.Attribute("formId");
+                response.recipientId = (string)f.instance.Attribute("institution");
+                response.messageClass = (string)f.instance.Attribute("messageClass");
+                response.messageType = (string)f.instance.Attribute("messageType");
+                response.messageSubject = (string)f.instance.Attribute("messageSubject");
+                response.serviceCategory = (string)f.service.Attribute("category");
+                if (language != null)
+                    response.serviceUrl = (string)f.service.Elements("document").FirstOrDefault(d => (string)d.Attribute("lang") == language)?.Attribute("url");
+                return (T)response;
+            }).ToArray();
         }
 
         private static string NameIn(XElement service, string language)
