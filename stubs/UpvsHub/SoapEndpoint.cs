@@ -82,17 +82,16 @@ namespace UpvsHub
 
         private void Invoke(XmlElement call, XmlWriter writer)
         {
-            var operation = contract.GetMethods().FirstOrDefault(m => !typeof(Task).IsAssignableFrom(m.ReturnType) && OperationName(m) == call.LocalName)
+            var operation = contract.GetMethods().FirstOrDefault(m => !typeof(Task).IsAssignableFrom(m.ReturnType) && (RequestContract(m)?.WrapperName ?? m.Name) == call.LocalName)
                 ?? throw new InvalidOperationException($"The {contract.Name} stand-in has no operation {call.LocalName}");
             var implementation = service.GetType().GetMethod(operation.Name)
                 ?? throw new InvalidOperationException($"The {contract.Name} stand-in does not serve {operation.Name}");
             var xmlFormat = operation.GetCustomAttribute<XmlSerializerFormatAttribute>() != null;
             var knownTypes = operation.GetCustomAttributes<ServiceKnownTypeAttribute>().Select(a => a.Type).ToArray();
             var parameters = operation.GetParameters();
-            var messageContract = parameters.Length == 1 ? parameters[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() : null;
             object[] arguments;
 
-            if (messageContract != null)
+            if (RequestContract(operation) != null)
             {
                 var message = Activator.CreateInstance(parameters[0].ParameterType);
 
@@ -136,12 +135,14 @@ namespace UpvsHub
             writer.WriteEndElement();
         }
 
-        private static string OperationName(MethodInfo operation)
+        /// <summary>
+        /// The message contract of an operation that takes one; its wrapper names the request.
+        /// </summary>
+        private static MessageContractAttribute RequestContract(MethodInfo operation)
         {
             var parameters = operation.GetParameters();
-            var messageContract = parameters.Length == 1 ? parameters[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() : null;
 
-            return messageContract?.WrapperName ?? operation.Name;
+            return parameters.Length == 1 ? parameters[0].ParameterType.GetCustomAttribute<MessageContractAttribute>() : null;
         }
 
         private static FieldInfo[] BodyMembers(Type messageContract)
