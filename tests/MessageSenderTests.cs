@@ -120,6 +120,38 @@ namespace ZenmeNex.UpvsConnector.Tests
         }
 
         [Fact]
+        public void A_row_sent_before_a_failing_send_stays_sent()
+        {
+            using (var hub = TestEnvironment.StartHub())
+            {
+                using (var db = new UpvsEntities())
+                {
+                    AddOutbox(db, TestEnvironment.Company);
+                    AddOutbox(db, TestEnvironment.Company);
+                    db.SaveChanges();
+                }
+
+                var sender = new MessageSender(TestEnvironment.Log);
+                sender.ProcessMessages(TestEnvironment.BoxOwner);
+                using (var db = new UpvsEntities())
+                {
+                    var broken = db.Outboxes.OrderBy(o => o.Id).ToList()[1];
+                    broken.SkTalk = broken.SkTalk.Substring(0, 100);
+                    db.SaveChanges();
+                }
+
+                Assert.Throws<InvalidOperationException>(() => sender.SendMessages());
+
+                using (var db = new UpvsEntities())
+                {
+                    Assert.Equal(new short[] { 3, 2 }, db.Outboxes.OrderBy(o => o.Id).Select(o => o.StatusId));
+                }
+
+                Assert.Single(hub.State.Kept);
+            }
+        }
+
+        [Fact]
         public void ReferenceID_and_POSP_fields_are_written_only_where_the_row_has_them()
         {
             using (TestEnvironment.StartHub())

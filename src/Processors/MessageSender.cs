@@ -92,12 +92,11 @@ namespace ZenmeNex.UpvsConnector.Processors
                     if (r == 0)
                     {
                         outbox.StatusId = (short)3;
+                        // Saved at once, so a later send that throws does not leave this row at 2
+                        // to be sent again.
+                        db.SaveChanges();
                     }
                 }
-
-                // Statuses are saved only after all sends; if a later send throws, earlier sent
-                // rows remain at 2 and are sent again next time.
-                db.SaveChanges();
             }
         }
     }
