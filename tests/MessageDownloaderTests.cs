@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.ServiceModel;
 using System.Text;
 using UpvsHub;
 using Xunit;
@@ -106,6 +107,41 @@ namespace ZenmeNex.UpvsConnector.Tests
                 }
 
                 Assert.All(hub.State.Messages, m => Assert.Equal(HubState.InboxFolderId, m.FolderId));
+            }
+        }
+
+        [Fact]
+        public void An_inbox_of_more_than_200_messages_is_stored_whole()
+        {
+            using (var hub = TestEnvironment.StartHub())
+            {
+                for (var i = 0; i < 199; i++)
+                    hub.State.Deliver(TestEnvironment.Envelope(null, null));
+
+                new MessageDownloader(TestEnvironment.Log).Download(false);
+
+                using (var db = new UpvsEntities())
+                {
+                    Assert.Equal(201, db.Messages.Count());
+                }
+            }
+        }
+
+        [Fact]
+        public void A_message_whose_attachments_cannot_be_fetched_is_not_stored()
+        {
+            using (var hub = TestEnvironment.StartHub())
+            {
+                hub.State.Messages.Clear();
+                hub.State.Deliver(TestEnvironment.Envelope(null, TestEnvironment.Company).Replace("</MessageContainer>",
+                    "<Object Id=\"a\" Class=\"ATTACHMENT\" Encoding=\"Base64\">not Base64</Object></MessageContainer>"));
+
+                Assert.Throws<FaultException>(() => new MessageDownloader(TestEnvironment.Log).Download(false));
+
+                using (var db = new UpvsEntities())
+                {
+                    Assert.Empty(db.Messages);
+                }
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using log4net;
 using ZenmeNex.Common.Services.Impl;
@@ -36,9 +37,18 @@ namespace ZenmeNex.UpvsConnector.Processors
             var inboxFolderId = this.mesProvider.GetInboxFolderId();
             var backFolderId = this.mesProvider.GetBakFolderId();
 
-            // Only the first 200 inbox messages (offset 0) are read per call; later ones wait for
-            // the next call, which works when processed messages are moved out of the inbox.
-            foreach (var message in this.mesProvider.GetMessages(inboxFolderId, 200, 0))
+            // The inbox is listed in pages of 200 until a page comes back short, before any
+            // message is moved out of it.
+            var messages = new List<EKS.Message>();
+            List<EKS.Message> page;
+            do
+            {
+                page = this.mesProvider.GetMessages(inboxFolderId, 200, messages.Count);
+                messages.AddRange(page);
+            }
+            while (page.Count == 200);
+
+            foreach (var message in messages)
             {
                 //kontrola či už bola správa stiahnutá
                 var count = this.dbEntities.Messages.Count(m => m.MessageId.ToString() == message.MessageId);
@@ -83,6 +93,9 @@ namespace ZenmeNex.UpvsConnector.Processors
                         referenceId = Guid.Parse(skTalk.Header.MessageInfo.ReferenceID);
                 }
 
+                // The message and its parts are committed together, so a failure while fetching or
+                // saving the parts leaves no message that later runs would skip.
+                using var transaction = this.dbEntities.Database.BeginTransaction();
                 var msg = this.dbEntities.Messages.Add(new UpvsDb.Message()
                 {
                     Body = messageContent.Body,
@@ -121,12 +134,11 @@ namespace ZenmeNex.UpvsConnector.Processors
                         };
 
                         this.dbEntities.MessageParts.Add(messagePart);
-                        // Each part is saved on its own; a failure midway leaves the message
-                        // stored with only some of its parts, and the duplicate check above will
-                        // skip it later.
                         this.dbEntities.SaveChanges();
                     }
                 }
+
+                transaction.Commit();
 
                 //presunutie spravy to folderu backup
                 if (move2Bak)
