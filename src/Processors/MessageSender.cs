@@ -32,7 +32,7 @@ namespace ZenmeNex.UpvsConnector.Processors
         {
             using (var db = new UpvsEntities())
             {
-                foreach (var outbo in db.Outboxes.Where(x => x.StatusId.Equals((short)1)))
+                foreach (var outbox in db.Outboxes.Where(x => x.StatusId.Equals((short)1)))
                 {
                     var skTalk = new SKTalkMessage
                     {
@@ -41,34 +41,34 @@ namespace ZenmeNex.UpvsConnector.Processors
                         {
                             MessageInfo = new SKTalkMessageHeaderMessageInfo()
                             {
-                                Class = outbo.Class,
-                                MessageID = outbo.MessageId,
-                                CorrelationID = outbo.CorelationId,
-                                ChannelInfo = new[] { new ArrayOfChannelInfoTypeChannelChannel() { ChannelInfoURI = outbo.Identity.Url } },
+                                Class = outbox.Class,
+                                MessageID = outbox.MessageId,
+                                CorrelationID = outbox.CorelationId,
+                                ChannelInfo = new[] { new ArrayOfChannelInfoTypeChannelChannel() { ChannelInfoURI = outbox.Identity.Url } },
                                 ChannelInfoReply = new[] { new ArrayOfChannelInfoTypeChannelChannel() { ChannelInfoURI = senderUri } }
                             },
                         }
                     };
 
-                    if (outbo.ReferenceId.HasValue)
+                    if (outbox.ReferenceId.HasValue)
                     {
-                        skTalk.Header.MessageInfo.ReferenceID = outbo.ReferenceId.Value;
+                        skTalk.Header.MessageInfo.ReferenceID = outbox.ReferenceId.Value;
                         skTalk.Header.MessageInfo.ReferenceIDSpecified = true;
                     }
 
-                    if (!string.IsNullOrEmpty(outbo.PospID) && !string.IsNullOrEmpty(outbo.PospVersion))
+                    if (!string.IsNullOrEmpty(outbox.PospID) && !string.IsNullOrEmpty(outbox.PospVersion))
                     {
-                        skTalk.Header.MessageInfo.PospID = outbo.PospID;
-                        skTalk.Header.MessageInfo.PospVersion = outbo.PospVersion;
+                        skTalk.Header.MessageInfo.PospID = outbox.PospID;
+                        skTalk.Header.MessageInfo.PospVersion = outbox.PospVersion;
                     }
 
                     // Must run after the header is filled, because the container copies MessageID
                     // and both channel URIs from it.
-                    MessageContainerParser.AddContent2SkTalk(skTalk, outbo.Body, outbo.MessageType, outbo.MessageSubject, outbo.OutboxAttachments);
+                    MessageContainerParser.AddContent2SkTalk(skTalk, outbox.Body, outbox.MessageType, outbox.MessageSubject, outbox.OutboxAttachments);
 
-                    outbo.SkTalk = XmlHelper.SerializeToString(skTalk, false);
-                    outbo.Changed = DateTime.Now;
-                    outbo.StatusId = (short)2;
+                    outbox.SkTalk = XmlHelper.SerializeToString(skTalk, false);
+                    outbox.Changed = DateTime.Now;
+                    outbox.StatusId = 2;
                 }
 
                 // Changes are saved once after the loop, so an exception on any row leaves every
@@ -87,11 +87,11 @@ namespace ZenmeNex.UpvsConnector.Processors
             {
                 foreach (var outbox in db.Outboxes.Where(m => m.StatusId.Equals((short)2)))
                 {
-                    var r = uirProvider.Send(XmlHelper.Deserialize<SKTalkMessage>(outbox.SkTalk));
+                    var result = uirProvider.Send(XmlHelper.Deserialize<SKTalkMessage>(outbox.SkTalk));
 
-                    if (r == 0)
+                    if (result == 0)
                     {
-                        outbox.StatusId = (short)3;
+                        outbox.StatusId = 3;
                         // Saved at once, so a later send that throws does not leave this row at 2
                         // to be sent again.
                         db.SaveChanges();
