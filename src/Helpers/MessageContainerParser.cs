@@ -55,24 +55,24 @@ namespace ZenmeNex.UpvsConnector.Helpers
             // A null attachment collection yields a container with only the form part.
             if (attachments != null)
             {
-                foreach (var attachment2File in attachments)
+                foreach (var attachment in attachments)
                 {
                     var xmlDoc = new XmlDocument();
-                    var example = xmlDoc.CreateNode(XmlNodeType.Text, string.Empty, string.Empty);
+                    var dataNode = xmlDoc.CreateNode(XmlNodeType.Text, string.Empty, string.Empty);
                     // The attachment bytes are decoded as UTF-8 text and stored as the node
                     // content, while the part is declared Base64, so Data must already hold Base64
                     // text.
-                    example.InnerText = Encoding.UTF8.GetString(attachment2File.Data);
+                    dataNode.InnerText = Encoding.UTF8.GetString(attachment.Data);
 
                     parts.Add(new @object
                     {
                         Class = "ATTACHMENT",
                         Id = Guid.NewGuid().ToString(),
-                        IsSigned = attachment2File.IsSigned,
-                        Name = attachment2File.Name,
-                        MimeType = attachment2File.MimeType,
+                        IsSigned = attachment.IsSigned,
+                        Name = attachment.Name,
+                        MimeType = attachment.MimeType,
                         Encoding = encoding.Base64,
-                        Any = new[] { example }
+                        Any = new[] { dataNode }
                     });
                 }
             }
