@@ -77,9 +77,9 @@ namespace ZenmeNex.UpvsConnector.Providers.Impl
 
 		public List<MessagePart> GetMessageAttachments(long messageId)
 		{
-			var dbMessage = Client.GetMessage(messageId);
+			var message = Client.GetMessage(messageId);
 
-			if (dbMessage == null)
+			if (message == null)
 			{
 				return null;
 			}
@@ -87,7 +87,7 @@ namespace ZenmeNex.UpvsConnector.Providers.Impl
 			var skTalk = new XmlDocument();
 			// Stops the parser from fetching external entities or DTDs named in the message XML.
 			skTalk.XmlResolver = null;
-			skTalk.LoadXml(dbMessage.SkTalk);
+			skTalk.LoadXml(message.SkTalk);
 			var skTalkNode = skTalk.FirstChild;
 
 			// Only message containers carry attachments. Any other body gives null, as a missing
@@ -97,12 +97,12 @@ namespace ZenmeNex.UpvsConnector.Providers.Impl
 				return null;
 			}
 
-			var response = XmlHelper.Deserialize<MessageContainer>(skTalkNode.LastChild.FirstChild.OuterXml);
-			var allPart = MessageContainerParser.GetAllPartList(response);
+			var messageContainer = XmlHelper.Deserialize<MessageContainer>(skTalkNode.LastChild.FirstChild.OuterXml);
+			var partIds = MessageContainerParser.GetAllPartList(messageContainer);
 
 			// Parts the service returns as null are dropped, so the result can be shorter than the
 			// part list.
-			return allPart.Select(partId => Client.GetMessagePart(messageId, partId)).Where(res => res != null).ToList();
+			return partIds.Select(partId => Client.GetMessagePart(messageId, partId)).Where(part => part != null).ToList();
 		}
 	}
 }
