@@ -18,9 +18,9 @@ namespace ZenmeNex.UpvsConnector.Providers.Impl
 		/// Calls a bus service by class name. The parameter and result pass through untyped, with
 		/// no checks here.
 		/// </summary>
-		public object Call(string serviceClass, object serviceParamater)
+		public object Call(string serviceClass, object serviceParameter)
 		{
-			return Client.CallService(serviceClass, serviceParamater);
+			return Client.CallService(serviceClass, serviceParameter);
 		}
 	}
 }

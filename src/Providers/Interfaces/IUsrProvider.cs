@@ -6,6 +6,6 @@ namespace ZenmeNex.UpvsConnector.Providers.Interfaces
         /// Both the parameter and the result are untyped, so callers must cast to what the named
         /// service uses.
         /// </summary>
-        object Call(string serviceClass, object serviceParamater);
+        object Call(string serviceClass, object serviceParameter);
     }
 }
