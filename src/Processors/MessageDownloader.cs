@@ -35,7 +35,7 @@ namespace ZenmeNex.UpvsConnector.Processors
         public void Download(bool move2Bak)
         {
             var inboxFolderId = this.mesProvider.GetInboxFolderId();
-            var backFolderId = this.mesProvider.GetBakFolderId();
+            var bakFolderId = this.mesProvider.GetBakFolderId();
 
             // The inbox is listed in pages of 200 until a page comes back short, before any
             // message is moved out of it.
@@ -145,7 +145,7 @@ namespace ZenmeNex.UpvsConnector.Processors
                 {
                     // Moving happens only after the message and parts are saved, so a failure
                     // earlier leaves the message in the inbox.
-                    this.mesProvider.MoveMessage(message.IdMessage, backFolderId);
+                    this.mesProvider.MoveMessage(message.IdMessage, bakFolderId);
                 }
             }
         }
